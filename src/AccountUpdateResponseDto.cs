@@ -1,0 +1,15 @@
+using Newtonsoft.Json;
+using System.ComponentModel.DataAnnotations;
+using jp.norvazo.tercerog.mdk.util;
+using jp.norvazo.tercerog.mdk.exception;
+using jp.norvazo.tercerog.mdk;
+
+namespace jp.norvazo.tercerog.mdk.dto
+{
+    /// <summary>
+    /// Result of an account update call, with no fields beyond the base.
+    /// </summary>
+    public class AccountUpdateResponseDto : AbstractPayNowIdResponseDto
+    {
+    }
+}

@@ -1,0 +1,110 @@
+using Newtonsoft.Json;
+
+namespace jp.norvazo.tercerog.mdk.dto
+{
+    /// <summary>
+    /// Refundレスポンスクラス。
+    /// </summary>
+    public class AmazonpayRefundResponseDto: MdkDtoBase, IResponseDto
+    {
+        /// <summary>
+        /// 結果ログ
+        /// </summary>
+        private string _resultXml;
+
+        /// <summary>
+        /// サービスタイプ
+        /// </summary>
+        [JsonProperty(PropertyName = "serviceType")]
+        public string ServiceType { get; set; }
+
+        /// <summary>
+        /// マスターステータス
+        /// </summary>
+        [JsonProperty(PropertyName = "mstatus")]
+        public string Mstatus { get; set; }
+
+        /// <summary>
+        /// 独自ステータス
+        /// </summary>
+        [JsonProperty(PropertyName = "vResultCode")]
+        public string VResultCode { get; set; }
+
+        /// <summary>
+        /// メッセージ
+        /// </summary>
+        [JsonProperty(PropertyName = "merrMsg")]
+        public string MerrMsg { get; set; }
+
+        /// <summary>
+        /// 決済代行会社トランザクションID
+        /// </summary>
+        [JsonProperty(PropertyName = "marchTxn")]
+        public string MarchTxn { get; set; }
+
+        /// <summary>
+        /// 加盟店取引ID
+        /// </summary>
+        [JsonProperty(PropertyName = "orderId")]
+        public string OrderId { get; set; }
+
+        /// <summary>
+        /// 顧客取引ID
+        /// </summary>
+        [JsonProperty(PropertyName = "custTxn")]
+        public string CustTxn { get; set; }
+
+        /// <summary>
+        /// トランザクションバージョン
+        /// </summary>
+        [JsonProperty(PropertyName = "txnVersion")]
+        public string TxnVersion { get; set; }
+
+        /// <summary>
+        /// 決済センター側取引日時
+        /// </summary>
+        [JsonProperty(PropertyName = "centerResponseDatetime")]
+        public string CenterResponseDatetime { get; set; }
+
+        /// <summary>
+        /// 決済センター取引ID
+        /// </summary>
+        [JsonProperty(PropertyName = "centerOrderId")]
+        public string CenterOrderId { get; set; }
+
+        /// <summary>
+        /// 決済センター処理ID
+        /// </summary>
+        [JsonProperty(PropertyName = "centerTransactionId")]
+        public string CenterTransactionId { get; set; }
+
+        /// <summary>
+        /// 返金可能 上限額
+        /// </summary>
+        [JsonProperty(PropertyName = "refundableAmount")]
+        public string RefundableAmount { get; set; }
+
+        /// <summary>
+        /// 結果ログ
+        /// </summary>
+        public string ResultXml { set => _resultXml = value; }
+
+        /// <summary>
+        /// <see cref="IResponseDto.ToString()"/>
+        /// </summary>
+        public override string ToString()
+        {
+            // Returns only the text stored through ResultXml. RefundableAmount and the other
+            // fields are not added, so read them from the properties, not from this string. It is
+            // null if ResultXml was never set.
+            return _resultXml;
+        }
+
+
+        /// <summary>
+        /// paynow-idビジネスチャネルレスポンスパラメータ
+        /// </summary>
+        [JsonProperty(PropertyName = "payNowIdResponse")]
+        public PayNowIdResponse PayNowIdResponse { get; set; }
+    }
+}

@@ -1,0 +1,9 @@
+namespace jp.norvazo.tercerog.mdk.dto
+{
+    /// <summary>
+    /// カード情報参照のレスポンスValueObjectです。
+    /// </summary>
+    public class CardInfoGetResponseDto : AbstractPayNowIdResponseDto
+    {
+    }
+}

@@ -1,0 +1,139 @@
+using Newtonsoft.Json;
+
+namespace jp.norvazo.tercerog.mdk.dto
+{
+    /// <summary>
+    /// PayPay認証レスポンスDTO クラス
+    /// </summary>
+    public class PaypayAuthorizeResponseDto : MdkDtoBase, IResponseDto
+    {
+        #region フィールド
+
+        /// <summary>
+        /// 電文
+        /// </summary>
+        private string _resultXml;
+
+        #endregion フィールド
+
+        #region プロパティ
+
+        /// <summary>
+        /// 取引種別
+        /// </summary>
+        [JsonProperty("serviceType")]
+        public string ServiceType { get; set; }
+
+        /// <summary>
+        /// 明細状態
+        /// </summary>
+        [JsonProperty("mstatus")]
+        public string Mstatus { get; set; }
+
+        /// <summary>
+        /// 取引結果
+        /// </summary>
+        [JsonProperty("vResultCode")]
+        public string VResultCode { get; set; }
+
+        /// <summary>
+        /// 明細状態エラーメッセージ
+        /// </summary>
+        [JsonProperty("merrMsg")]
+        public string MerrMsg { get; set; }
+
+        /// <summary>
+        /// 取引ID
+        /// </summary>
+        [JsonProperty("marchTxn")]
+        public string MarchTxn { get; set; }
+
+        /// <summary>
+        /// オーダーID
+        /// </summary>
+        [JsonProperty("orderId")]
+        public string OrderId { get; set; }
+
+        /// <summary>
+        /// 加盟店取引ID
+        /// </summary>
+        [JsonProperty("custTxn")]
+        public string CustTxn { get; set; }
+
+        /// <summary>
+        /// 取引バージョン
+        /// </summary>
+        [JsonProperty("txnVersion")]
+        public string TxnVersion { get; set; }
+
+        /// <summary>
+        /// PayPayオーダーID
+        /// </summary>
+        [JsonProperty("paypayOrderId")]
+        public string PaypayOrderId { get; set; }
+
+        /// <summary>
+        /// PayPay決済日時
+        /// </summary>
+        [JsonProperty("paypayPaidDatetime")]
+        public string PaypayPaidDatetime { get; set; }
+
+        /// <summary>
+        /// レスポンスコンテンツ
+        /// </summary>
+        [JsonProperty("responseContents")]
+        public string ResponseContents { get; set; }
+
+        /// <summary>
+        /// 認証開始URL
+        /// </summary>
+        [JsonProperty("authStartUrl")]
+        public string AuthStartUrl { get; set; }
+
+        /// <summary>
+        /// テスト環境フラグ
+        /// </summary>
+        [JsonProperty("testEnvFlag")]
+        public string TestEnvFlag { get; set; }
+
+        #endregion プロパティ
+
+        #region 拡張プロパティの実装
+
+        /// <summary>
+        /// 電文
+        /// </summary>
+        public string ResultXml { set { _resultXml = value; } }
+
+        #endregion 拡張プロパティの実装
+
+        #region 継承メソッドのオーバーライド
+
+        /// <summary>
+        /// 文字列表現を取得します。
+        /// </summary>
+        /// <returns>文字列表現</returns>
+        public override string ToString()
+        {
+            // ToString returns the raw reply text set through ResultXml. It is null until that is
+            // set. This authorize reply adds responseContents, authStartUrl and testEnvFlag to the
+            // common result fields (serviceType, mstatus, vResultCode, merrMsg, marchTxn, orderId,
+            // custTxn, txnVersion). testEnvFlag is kept as a string, so callers compare its text
+            // rather than reading it as a boolean. PayNowIdResponse is declared below this method
+            // but is mapped the same as the rest.
+            return _resultXml;
+        }
+
+        #endregion 継承メソッドのオーバーライド
+
+        #region プロパティ
+
+        /// <summary>
+        /// PayNowIDレスポンス
+        /// </summary>
+        [JsonProperty("payNowIdResponse")]
+        public PayNowIdResponse PayNowIdResponse { get; set; }
+
+        #endregion プロパティ
+    }
+}

@@ -1,0 +1,87 @@
+using Newtonsoft.Json;
+
+namespace jp.norvazo.tercerog.mdk.dto
+{
+    /// <summary>
+    /// PayPay取消リクエストDTO クラス
+    /// </summary>
+    public class PaypayCancelRequestDto : AbstractPaymentRequestDto
+    {
+        #region 定数
+
+        /// <summary>
+        /// 取引種類
+        /// </summary>
+        private const string SERVICE_TYPE = "paypay";
+
+        /// <summary>
+        /// 取引種別（取消）
+        /// </summary>
+        private const string SERVICE_COMMAND = "Cancel";
+
+        #endregion 定数
+
+        #region フィールド
+
+        /// <summary>
+        /// マスク済みログ文字列
+        /// </summary>
+        private string _maskedLog;
+
+        #endregion フィールド
+
+        #region プロパティ
+
+        /// <summary>
+        /// 取引種類
+        /// </summary>
+        [JsonIgnore]
+        public override string ServiceType { get { return SERVICE_TYPE; } }
+
+        /// <summary>
+        /// 取引種別
+        /// </summary>
+        [JsonIgnore]
+        public override string ServiceCommand { get { return SERVICE_COMMAND; } }
+
+        /// <summary>
+        /// リクエスト電文「orderId」
+        /// </summary>
+        [JsonProperty("orderId")]
+        public string OrderId { get; set; }
+
+        /// <summary>
+        /// リクエスト電文「serviceOptionType」
+        /// </summary>
+        [JsonProperty("serviceOptionType")]
+        public string ServiceOptionType { get; set; }
+
+        #endregion プロパティ
+
+        #region 継承プロパティの実装
+
+        /// <summary>
+        /// マスク処理済みログ文字列
+        /// </summary>
+        [JsonIgnore]
+        public override string MaskedLog { set { _maskedLog = value; } }
+
+        #endregion 継承プロパティの実装
+
+        #region オーバーライドメソッド
+
+        /// <summary>
+        /// マスク処理済みのログ情報文字列を返す。
+        /// </summary>
+        /// <returns>結果文字列</returns>
+        public override string ToString()
+        {
+            // ToString returns the masked log text only, or null before MaskedLog is set. Only
+            // orderId and serviceOptionType go into the JSON body. ServiceType and ServiceCommand
+            // are excluded by JsonIgnore and always give "paypay" and "Cancel".
+            return _maskedLog;
+        }
+
+        #endregion オーバーライドメソッド
+    }
+}

@@ -1,0 +1,109 @@
+using Newtonsoft.Json;
+
+namespace jp.norvazo.tercerog.mdk.dto;
+
+/// <summary>
+/// スコアアットペイ 与信内容確定 Response (XML)
+/// </summary>
+public class ScoreatpayConfirmResponseDto : MdkDtoBase, IResponseDto
+{
+    /// <summary>
+    /// Raw response XML kept for ToString; null until ResultXml is set.
+    /// </summary>
+    private string? _resultXml;
+
+    /// <summary>
+    /// サービス区分
+    /// </summary>
+    [JsonProperty("serviceType")]
+    public string? ServiceType { get; set; }
+
+    /// <summary>
+    /// ステータスコード
+    /// </summary>
+    [JsonProperty("mstatus")]
+    public string? Mstatus { get; set; }
+
+    /// <summary>
+    /// ステータスコード詳細
+    /// </summary>
+    [JsonProperty("vResultCode")]
+    public string? VResultCode { get; set; }
+
+    /// <summary>
+    /// エラーメッセージ
+    /// </summary>
+    [JsonProperty("merrMsg")]
+    public string? MerrMsg { get; set; }
+
+    /// <summary>
+    /// 処理毎の一意なID
+    /// </summary>
+    [JsonProperty("marchTxn")]
+    public string? MarchTxn { get; set; }
+
+    /// <summary>
+    /// 自社取引ID
+    /// </summary>
+    [JsonProperty("orderId")]
+    public string? OrderId { get; set; }
+
+    /// <summary>
+    /// 加盟店取引ID
+    /// </summary>
+    [JsonProperty("custTxn")]
+    public string? CustTxn { get; set; }
+
+    /// <summary>
+    /// テンプレートバージョン
+    /// </summary>
+    [JsonProperty("txnVersion")]
+    public string? TxnVersion { get; set; }
+
+    /// <summary>
+    /// 日本トータルペイメント管理取引ID
+    /// </summary>
+    [JsonProperty("nissenTransactionId")]
+    public string? NissenTransactionId { get; set; }
+
+    /// <summary>
+    /// 与信年月日
+    /// </summary>
+    [JsonProperty("authoriDate")]
+    public string? AuthoriDate { get; set; }
+
+    /// <summary>
+    /// 与信審査結果
+    /// </summary>
+    [JsonProperty("authorResult")]
+    public string? AuthorResult { get; set; }
+
+    /// <summary>
+    /// 保留理由一覧
+    /// </summary>
+    [JsonProperty("holdReasons")]
+    public ScoreatpayHoldReasonDto[]? HoldReasons { get; set; }
+
+    /// <summary>
+    /// Service-side errors; null when absent, separate from the hold reasons above.
+    /// </summary>
+    [JsonProperty("errors")]
+    public ScoreatpayErrorDto[]? Errors { get; set; }
+
+    /// <summary>
+    /// XML コンテンツをあとからセットする。
+    /// 以降は ToString で値が取得できるようになる。
+    /// </summary>
+    public string? ResultXml { set => this._resultXml = value; }
+
+    /// <summary>
+    /// Returns the raw XML as assigned, or null if ResultXml was never set.
+    /// </summary>
+    public override string? ToString()
+    {
+        return this._resultXml;
+    }
+
+    [JsonProperty("payNowIdResponse")]
+    public PayNowIdResponse? PayNowIdResponse { get; set; }
+}

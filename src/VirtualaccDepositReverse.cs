@@ -1,0 +1,147 @@
+using Newtonsoft.Json;
+
+namespace jp.norvazo.tercerog.mdk.dto
+{
+    /// <summary>
+    /// VirtualAccountの後払いNW連携向け入金取消要求電文です。
+    /// </summary>
+    public class VirtualaccDepositReverseRequestDto : AbstractPaymentVirtualaccRequestDto
+    {
+        // サービス種別
+        private const string SERVICE_TYPE = "virtualacc";
+        // 処理別種別
+        private const string SERVICE_COMMAND = "DepositReverse";
+
+        /// <summary>
+        /// Masked request text used only by ToString; it is kept apart from OrderId and DepositId,
+        /// which are serialized.
+        /// </summary>
+        private string _maskedLog;
+
+        /// <summary>サービス種別</summary>
+        [JsonIgnore]
+        public override string ServiceType { get { return SERVICE_TYPE; } }
+
+        /// <summary>処理種別</summary>
+        [JsonIgnore]
+        public override string ServiceCommand { get { return SERVICE_COMMAND; } }
+
+        /// <summary>サービス別オプション種別</summary>
+        [JsonProperty("serviceOptionType")]
+        public string ServiceOptionType { get; set; }
+        
+        /// <summary>加盟店注文番号</summary>
+        [JsonProperty("orderId")]
+        public string OrderId { get; set; }
+
+        /// <summary>入金ID</summary>
+        [JsonProperty("depositId")]
+        public string DepositId { get; set; }
+        
+        #region 保管用
+
+        /// <summary>
+        /// マスク済みのリクエストを保存します。
+        /// </summary>
+        [JsonIgnore]
+        public override string MaskedLog
+        {
+            // Setter only, and JsonIgnore keeps the masked copy out of the request body.
+            set
+            {
+                // Stored as given, without masking here; masking must happen before this value is
+                // set.
+                this._maskedLog = value;
+            }
+        }
+
+        /// <summary>
+        /// この Dto の文字列表現を返します。
+        /// </summary>
+        public override string ToString()
+        {
+            // Returns the masked text, or null if MaskedLog was never set.
+            return this._maskedLog;
+        }
+        #endregion
+        
+    }
+
+    /// <summary>
+    /// VirtualAccountの後払いNW連携向け入金取消要求電文のレスポンスです
+    /// </summary>
+    public class VirtualaccDepositReverseResponseDto : MdkDtoBase, IResponseDto
+    {
+        /// <summary>
+        /// Raw response text; it is private and has no JsonProperty, so it is not part of the JSON
+        /// mapping.
+        /// </summary>
+        private string _resultXml;
+
+        /// <summary>サービス種別</summary>
+        [JsonProperty("serviceType")]
+        public string ServiceType { get; set; }
+
+        /// <summary>取引業務状態</summary>
+        [JsonProperty("mstatus")]
+        public string Mstatus { get; set; }
+
+        /// <summary>売上確定要求エラーコード</summary>
+        [JsonProperty("vResultCode")]
+        public string VResultCode { get; set; }
+
+        /// <summary>エラーメッセージ</summary>
+        [JsonProperty("merrMsg")]
+        public string MerrMsg { get; set; }
+        
+        /// <summary>入金ID</summary>
+        [JsonProperty("depositId")]
+        public string DepositId { get; set; }
+
+        /// <summary>支払金額合計</summary>
+        [JsonProperty("totalDepositAmount")]
+        public string TotalDepositAmount { get; set; }
+
+        /// <summary>加盟店取引ＩＤ</summary>
+        [JsonProperty("marchTxn")]
+        public string MarchTxn { get; set; }
+
+        /// <summary>加盟店注文番号</summary>
+        [JsonProperty("orderId")]
+        public string OrderId { get; set; }
+
+        /// <summary>当注文取引ＩＤ</summary>
+        [JsonProperty("custTxn")]
+        public string CustTxn { get; set; }
+
+        /// <summary>取引バージョン</summary>
+        [JsonProperty("txnVersion")]
+        public string TxnVersion { get; set; }
+
+        /// <summary>
+        /// 電文の中身のXMLを保存します。
+        /// </summary>
+        public string ResultXml
+        {
+            // Write-only; the value is read back only through ToString.
+            set
+            {
+                // Stored as given, with no copy or check; setting it again replaces the earlier
+                // text.
+                this._resultXml = value;
+            }
+        }
+
+        /// <summary>
+        /// この Dto の文字列表現を返します。
+        /// </summary>
+        public override string ToString()
+        {
+            // Returns the stored result text, or null if ResultXml was never set.
+            return this._resultXml;
+        }
+        /// <summary>PayNowID関連レスポンス</summary>
+        [JsonProperty("payNowIdResponse")]
+        public PayNowIdResponse PayNowIdResponse { get; set; }
+    }
+}
