@@ -1,8 +1,6 @@
 using System;
 using Newtonsoft.Json;
 using System.ComponentModel.DataAnnotations;
-using jp.norvazo.tercerog.mdk.util;
-using jp.norvazo.tercerog.mdk.exception;
 using jp.norvazo.tercerog.mdk;
 
 namespace jp.norvazo.tercerog.mdk.dto

@@ -1,7 +1,5 @@
 using Newtonsoft.Json;
 using System.ComponentModel.DataAnnotations;
-using jp.norvazo.tercerog.mdk.util;
-using jp.norvazo.tercerog.mdk.exception;
 
 namespace jp.norvazo.tercerog.mdk.dto
 {

@@ -1,0 +1,9 @@
+namespace jp.norvazo.tercerog.mdk.dto
+{
+    /// <summary>
+    /// 取引検索リクエストDTOのインターフェース。
+    /// </summary>
+    public interface ISearchRequestDto
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using Newtonsoft.Json;
+
+namespace jp.norvazo.tercerog.mdk.dto
+{
+    /// <summary>
+    /// オーダー情報郡
+    /// </summary>
+    public class OrderInfos
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using Newtonsoft.Json;
+
+namespace jp.norvazo.tercerog.mdk.dto
+{
+    /// <summary>
+    /// ペイナウIDレスポンス
+    /// </summary>
+    public class PayNowIdResponse
+    {
+    }
+}

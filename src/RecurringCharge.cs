@@ -1,0 +1,11 @@
+using Newtonsoft.Json;
+
+namespace jp.norvazo.tercerog.mdk.dto
+{
+    /// <summary>
+    /// 定期課金情報
+    /// </summary>
+    public class RecurringCharge
+    {
+    }
+}
