@@ -7,5 +7,10 @@ namespace jp.norvazo.tercerog.mdk.dto
     /// </summary>
     public class CncTokenResponse
     {
+        /// <summary>
+        /// カード情報不正利用検知機能のCncToken
+        /// </summary>
+        [JsonProperty("cncToken")]
+        public string CncToken { get; set; }
     }
 }

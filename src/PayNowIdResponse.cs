@@ -7,5 +7,10 @@ namespace jp.norvazo.tercerog.mdk.dto
     /// </summary>
     public class PayNowIdResponse
     {
+        /// <summary>
+        /// 顧客情報
+        /// </summary>
+        [JsonProperty("account")]
+        public Account Account { get; set; }
     }
 }

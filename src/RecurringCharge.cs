@@ -7,5 +7,10 @@ namespace jp.norvazo.tercerog.mdk.dto
     /// </summary>
     public class RecurringCharge
     {
+        /// <summary>
+        /// グループID
+        /// </summary>
+        [JsonProperty("groupId")]
+        public string GroupId { get; set; }
     }
 }
