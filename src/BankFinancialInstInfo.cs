@@ -7,5 +7,16 @@ namespace jp.norvazo.tercerog.mdk.dto
     /// </summary>
     public class BankFinancialInstInfo
     {
+        /// <summary>
+        /// 金融機関コード
+        /// </summary>
+        [JsonProperty("bankCode")]
+        public string BankCode { get; set; }
+
+        /// <summary>
+        /// 金融機関名
+        /// </summary>
+        [JsonProperty("bankName")]
+        public string BankName { get; set; }
     }
 }

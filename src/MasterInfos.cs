@@ -7,5 +7,10 @@ namespace jp.norvazo.tercerog.mdk.dto
     /// </summary>
     public class MasterInfos
     {
+        /// <summary>
+        /// マスター情報
+        /// </summary>
+        [JsonProperty("masterInfo")]
+        public MasterInfo[] MasterInfo { get; set; }
     }
 }

@@ -7,5 +7,10 @@ namespace jp.norvazo.tercerog.mdk.dto
     /// </summary>
     public class OrderInfos
     {
+        /// <summary>
+        /// オーダー情報
+        /// </summary>
+        [JsonProperty("orderInfo")]
+        public OrderInfo[] OrderInfo { get; set; }
     }
 }

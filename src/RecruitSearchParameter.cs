@@ -7,5 +7,10 @@ namespace jp.norvazo.tercerog.mdk.dto
     /// </summary>
     public class RecruitSearchParameter
     {
+        /// <summary>
+        /// 支払取引詳細種別
+        /// </summary>
+        [JsonProperty("detailOrderType")]
+        public string[] DetailOrderType { get; set; }
     }
 }
