@@ -7,5 +7,16 @@ namespace jp.norvazo.tercerog.mdk.dto
     /// </summary>
     public class FraudDetectionResponseDto
     {
+        /// <summary>
+        /// 不正検知AGレスポンス
+        /// </summary>
+        [JsonProperty("agResponse")]
+        public FraudDetectionAgResponseDto AgResponse { get; set; }
+
+        /// <summary>
+        /// 不正検知CBレスポンス
+        /// </summary>
+        [JsonProperty("cbResponse")]
+        public FraudDetectionCbResponseDto CbResponse { get; set; }
     }
 }

@@ -18,5 +18,17 @@ namespace jp.norvazo.tercerog.mdk.dto
         /// </summary>
         [JsonProperty("risk")]
         public FraudDetectionV2RiskDto Risk { get; set; }
+
+        /// <summary>
+        /// 購入商品情報
+        /// </summary>
+        [JsonProperty("items")]
+        public FraudDetectionV2ItemDto[] Items { get; set; }
+
+        /// <summary>
+        /// 搭乗者情報
+        /// </summary>
+        [JsonProperty("passengers")]
+        public FraudDetectionV2PassengerDto[] Passengers { get; set; }
     }
 }
