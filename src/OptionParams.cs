@@ -1,5 +1,3 @@
-using Newtonsoft.Json;
-
 namespace jp.norvazo.tercerog.mdk.dto
 {
     /// <summary>
