@@ -4,9 +4,9 @@ using System.ComponentModel.DataAnnotations;
 namespace jp.norvazo.tercerog.mdk.dto
 {
     /// <summary>
-    /// Unlike the other response types, this class does not implement IResponseDto.
+    /// Like the other response types, this class implements IResponseDto.
     /// </summary>
-    public class AlipayCreateIdentityCodeResponseDto : MdkDtoBase
+    public class AlipayCreateIdentityCodeResponseDto : MdkDtoBase, IResponseDto
     {
         private string _resultXml;
 

@@ -1,4 +1,5 @@
 using jp.norvazo.tercerog.mdk.dto;
+using Newtonsoft.Json;
 using Xunit;
 
 namespace Mdk.Tests
@@ -31,6 +32,11 @@ namespace Mdk.Tests
             IResponseDto account = new AccountAddResponseDto();
             account.ResultXml = "{\"mstatus\":\"failure\"}";
             Assert.Equal("{\"mstatus\":\"failure\"}", account.ToString());
+
+            // Read as a caller does when it picks the response type at run time.
+            var identity = (IResponseDto)JsonConvert.DeserializeObject("{\"qrCode\":\"qr-1\"}", typeof(AlipayCreateIdentityCodeResponseDto));
+            identity.ResultXml = "{\"qrCode\":\"qr-1\"}";
+            Assert.Equal("{\"qrCode\":\"qr-1\"}", identity.ToString());
         }
     }
 }
