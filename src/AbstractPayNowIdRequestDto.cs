@@ -991,8 +991,7 @@ namespace jp.norvazo.tercerog.mdk.dto
 			ExistPayNowIdParam();
 			if (this.PayNowIdParam.AccountParam == null)
 			{
-				AccountParam element = new AccountParam();
-				PayNowIdParam.AccountParam = element;
+				PayNowIdParam.AccountParam = new AccountParam();
 			}
 		}
 		/// <summary>
@@ -1003,8 +1002,7 @@ namespace jp.norvazo.tercerog.mdk.dto
 			ExistAccountParam();
 			if (this.PayNowIdParam.AccountParam.AccountBasicParam == null)
 			{
-				AccountBasicParam element = new AccountBasicParam();
-				PayNowIdParam.AccountParam.AccountBasicParam = element;
+				PayNowIdParam.AccountParam.AccountBasicParam = new AccountBasicParam();
 			}
 		}
 		/// <summary>
@@ -1015,8 +1013,7 @@ namespace jp.norvazo.tercerog.mdk.dto
 			ExistAccountParam();
 			if (this.PayNowIdParam.AccountParam.CardParam == null)
 			{
-				CardParam element = new CardParam();
-				PayNowIdParam.AccountParam.CardParam = element;
+				PayNowIdParam.AccountParam.CardParam = new CardParam();
 			}
 		}
 		/// <summary>
@@ -1029,8 +1026,7 @@ namespace jp.norvazo.tercerog.mdk.dto
 			ExistAccountParam();
 			if (this.PayNowIdParam.AccountParam.RecurringChargeParam == null)
 			{
-				RecurringChargeParam element = new RecurringChargeParam();
-				PayNowIdParam.AccountParam.RecurringChargeParam = element;
+				PayNowIdParam.AccountParam.RecurringChargeParam = new RecurringChargeParam();
 			}
 		}
 		/// <summary>
@@ -1043,8 +1039,7 @@ namespace jp.norvazo.tercerog.mdk.dto
 			ExistPayNowIdParam();
 			if (this.PayNowIdParam.ChargeParam == null)
 			{
-				ChargeParam element = new ChargeParam();
-				PayNowIdParam.ChargeParam = element;
+				PayNowIdParam.ChargeParam = new ChargeParam();
 			}
 		}
 		/// <summary>
@@ -1055,8 +1050,7 @@ namespace jp.norvazo.tercerog.mdk.dto
 			ExistAccountParam();
 			if (this.PayNowIdParam.AccountParam.BankAccountParam == null)
 			{
-				BankAccountParam element = new BankAccountParam();
-				PayNowIdParam.AccountParam.BankAccountParam = element;
+				PayNowIdParam.AccountParam.BankAccountParam = new BankAccountParam();
 			}
 		}
 		/// <summary>
@@ -1067,8 +1061,7 @@ namespace jp.norvazo.tercerog.mdk.dto
 			ExistPayNowIdParam();
 			if (this.PayNowIdParam.OrderParam == null)
 			{
-				OrderParam element = new OrderParam();
-				PayNowIdParam.OrderParam = element;
+				PayNowIdParam.OrderParam = new OrderParam();
 			}
 		}
 	}
